@@ -5,7 +5,7 @@ namespace Microsoft.SmallBasic.Library
   public struct Primitive
   {
     private string text;
-    private System.Collections.Generic.Dictionary<string, Primitive> items;
+    private System.Collections.Immutable.ImmutableDictionary<string, Primitive> items;
     public static implicit operator Primitive(string text)
     {
       return new Primitive { text = text };
@@ -24,9 +24,8 @@ namespace Microsoft.SmallBasic.Library
     }
     public static Primitive SetArrayValue(Primitive value, Primitive array, Primitive index)
     {
-      var items = array.items == null ? new System.Collections.Generic.Dictionary<string, Primitive>() : new System.Collections.Generic.Dictionary<string, Primitive>(array.items);
-      items[index.ToString()] = value;
-      return new Primitive { items = items };
+      var items = array.items ?? System.Collections.Immutable.ImmutableDictionary<string, Primitive>.Empty;
+      return new Primitive { items = items.SetItem(index.ToString(), value) };
     }
     public static Primitive GetArrayValue(Primitive array, Primitive index)
     {
